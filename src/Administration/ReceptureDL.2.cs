@@ -5,10 +5,8 @@ using System.Data.SqlClient;
 using System.Data;
 using Recepture.DataSet.Administration;
 using DSMaterial = Recepture.DataSet.Administration.DsMaterial;
-using Recepture.DataSet.FeedbackCustomer;
 using Recepture.DataSet;
 using Recepture.Core.Log;
-using Recepture.DataSet.Common;
 
 namespace Recepture.DataLayer.Administration
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Recepture.DataLayer;
-using System.Data.OleDb;
 
 namespace Recepture.DataLayer.Administration {
 	/// <summary>

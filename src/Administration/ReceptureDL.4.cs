@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using Recepture.Core.Administration;
 
 
 namespace Recepture.DataLayer.Administration

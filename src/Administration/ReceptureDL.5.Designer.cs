@@ -1,7 +1,7 @@
 namespace Recepture.DataLayer.Administration {
     
     
-    public partial class ReceptureDL : DataAccess.BaseDataAccess {
+    public partial class ReceptureDL : BaseDataAccess {
         private void InitializeComponentPart5() { 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             _daCheckMaterial.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {

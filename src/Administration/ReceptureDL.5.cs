@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Security.Cryptography;
 
-using Recepture.Core.Common;
-using Recepture.Core.Database;
 using Recepture.DataSet;
 
 namespace Recepture.DataLayer.Administration

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Recepture.DataSet;
 using Recepture.DataSet.Administration;
-using Recepture.Core.Classes;
 using Recepture.Core.Log;
 
 namespace Recepture.DataLayer.Administration

@@ -6,7 +6,6 @@ using System.Text;
 using System.Data.SqlClient;
 
 using Recepture.Core.Log;
-using Recepture.DataLayer.Crud;
 
 namespace Recepture.DataLayer.Administration
 {

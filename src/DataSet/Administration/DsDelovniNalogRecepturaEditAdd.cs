@@ -1,0 +1,36 @@
+using System.Data;
+
+namespace Recepture.DataSet.Administration
+{
+    public class DsDelovniNalogRecepturaEditAdd : global::System.Data.DataSet
+    {
+        public DsDelovniNalogRecepturaEditAdd()
+        {
+            DataSetName = "DsDelovniNalogRecepturaEditAdd";
+            Tables.Add(new DELOVNINALOGRECEPTURADataTable());
+        }
+
+        public class DELOVNINALOGRECEPTURADataTable : DataTable
+        {
+            public DELOVNINALOGRECEPTURADataTable() : base("DELOVNINALOGRECEPTURA")
+            {
+                DataColumn id_recepture = Columns.Add("id_recepture", typeof(int));
+                id_recepture.AutoIncrement = true;
+                id_recepture.AutoIncrementSeed = -1;
+                id_recepture.AutoIncrementStep = -1;
+                Columns.Add("datum_vnosa", typeof(global::System.DateTime));
+                Columns.Add("tip_recepture", typeof(string));
+                Columns.Add("koda_recepture", typeof(string));
+                Columns.Add("opis", typeof(string));
+                Columns.Add("opomba", typeof(string));
+                Columns.Add("koeficient", typeof(string));
+                Columns.Add("id_uporabnika", typeof(int));
+                Columns.Add("cps", typeof(string));
+                Columns.Add("kolicinaKG", typeof(double));
+                Columns.Add("kolicinaL", typeof(double));
+                Columns.Add("selectReceptura", typeof(string));
+                PrimaryKey = new DataColumn[] { id_recepture };
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Data;
+
+namespace Recepture.DataSet.Administration
+{
+    public class DsPoslovalnice : global::System.Data.DataSet
+    {
+        public DsPoslovalnice()
+        {
+            DataSetName = "DsPoslovalnice";
+            Tables.Add(new POSLOVALNICEDataTable());
+        }
+
+        public class POSLOVALNICEDataTable : DataTable
+        {
+            public POSLOVALNICEDataTable() : base("POSLOVALNICE")
+            {
+                DataColumn id = Columns.Add("id", typeof(int));
+                id.AutoIncrement = true;
+                id.AutoIncrementSeed = -1;
+                id.AutoIncrementStep = -1;
+                Columns.Add("podjetje", typeof(string));
+                Columns.Add("ime", typeof(string));
+                Columns.Add("priimek", typeof(string));
+                Columns.Add("catalog", typeof(string));
+                Columns.Add("userID", typeof(string));
+                Columns.Add("userPass", typeof(string));
+                Columns.Add("selectUpdate", typeof(bool));
+                Columns.Add("updateRecepture", typeof(global::System.DateTime));
+                Columns.Add("statusOld", typeof(int));
+                PrimaryKey = new DataColumn[] { id };
+            }
+        }
+    }
+}
