@@ -213,6 +213,10 @@ internal sealed class TdsConnection(StandInServer server, TcpClient client, int 
                 reader.Bytes(5); // collation
                 byte[]? text = plp ? reader.Plp() : reader.UInt16() is var length and not 0xFFFF ? reader.Bytes(length) : null;
                 return text == null ? null : (type is 0xE7 or 0xEF ? Encoding.Unicode : Ansi).GetString(text);
+            case 0x63 or 0x23: // NTEXT, TEXT: what the client sends for statements of over 4,000 characters
+                reader.Bytes(4 + 5); // maximum length, collation
+                int size = BitConverter.ToInt32(reader.Bytes(4));
+                return size < 0 ? null : (type == 0x63 ? Encoding.Unicode : Ansi).GetString(reader.Bytes(size));
             case 0x28 or 0x2A: // DATEN, DATETIME2N (time in 10^-scale seconds, then date)
                 int scale = type == 0x2A ? reader.Byte() : 0;
                 byte[] bytes = reader.Bytes(reader.Byte());
