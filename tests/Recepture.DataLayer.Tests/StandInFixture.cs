@@ -30,9 +30,16 @@ namespace Recepture.DataLayer.Tests
             {
                 [ConfigurationManager.AppSettings["UserDB"]] = Password,
                 ["<db-user>"] = "<db-password>",
+                ["stranka"] = "stranka-pass",
             });
-            server.RunInitScript("RECEPTURE", Path.Combine(RepositoryRoot(), "src", "Database", "Recepture.sql"));
+            Deploy("RECEPTURE");
             server.Start();
+        }
+
+        /// <summary>Creates a catalog with the database schema, replacing one of that name.</summary>
+        public void Deploy(string catalog)
+        {
+            server.RunInitScript(catalog, Path.Combine(RepositoryRoot(), "src", "Database", "Recepture.sql"));
         }
 
         /// <summary>Runs SQL with parameters on a catalog of the stand-in and returns its rows.</summary>
