@@ -74,30 +74,21 @@ namespace Recepture.DataLayer.Tests
             dl.RollbackTransaction(ref transaction);
             Assert.Equal(0, new ReceptureDL().selectMaterialByID(new DsMaterialEditAdd.MATERIALDataTable(), "RB-K1"));
 
-            materials = new DsMaterialEditAdd.MATERIALDataTable();
-            materials.Rows.Add(Material(materials, "RB-2", "RB-K2", "Kreda", null));
-            dl = new ReceptureDL();
-            transaction = dl.BeginTransaction();
-            dl.updateMaterialData(materials, transaction);
-            dl.CommitTransaction(ref transaction);
+            SaveMaterial(new ReceptureDL(), "RB-2");
 
             dl = new ReceptureDL();
             transaction = dl.BeginTransaction();
             Assert.Equal(1, dl.deleteMaterialData("RB-2", transaction));
             dl.RollbackTransaction(ref transaction);
-            Assert.Equal(1, new ReceptureDL().selectMaterialByID(new DsMaterialEditAdd.MATERIALDataTable(), "RB-K2"));
+            Assert.Equal(1, new ReceptureDL().selectMaterialByID(new DsMaterialEditAdd.MATERIALDataTable(), "RB-2-K"));
         }
 
         [Fact]
         public void ThePriceUpdateWritesOnlyTheChangedMaterials()
         {
             ReceptureDL dl = new ReceptureDL();
-            DsMaterialEditAdd.MATERIALDataTable materials = new DsMaterialEditAdd.MATERIALDataTable();
-            materials.Rows.Add(Material(materials, "PR-1", "PR-K1", "Smola", null));
-            materials.Rows.Add(Material(materials, "PR-2", "PR-K2", "Topilo", null));
-            IDbTransaction transaction = dl.BeginTransaction();
-            dl.updateMaterialData(materials, transaction);
-            dl.CommitTransaction(ref transaction);
+            SaveMaterial(dl, "PR-1");
+            SaveMaterial(dl, "PR-2");
 
             DsMaterialEditAdd.MATERIALDataTable prices = new DsMaterialEditAdd.MATERIALDataTable();
             Assert.True(new ReceptureDL().getMaterialForUpdatePrice(prices) >= 2);
@@ -106,7 +97,7 @@ namespace Recepture.DataLayer.Tests
             Assert.Equal(1, new ReceptureDL().updateMaterialPriceData(prices));
 
             DsMaterialEditAdd.MATERIALDataTable read = new DsMaterialEditAdd.MATERIALDataTable();
-            dl.selectMaterialByID(read, "PR-K2");
+            dl.selectMaterialByID(read, "PR-2-K");
             Assert.Equal("9.90", read.Rows[0]["nabavnaCena"]);
             Assert.Equal("12.50", read.Rows[0]["prodajnaCenaKg"]);
         }
