@@ -15,7 +15,7 @@ internal sealed class TdsConnection(StandInServer server, TcpClient client, int 
     private static readonly byte[] PreLoginResponse =
         [0x00, 0, 21, 0, 6, 0x01, 0, 27, 0, 1, 0x02, 0, 28, 0, 1, 0x04, 0, 29, 0, 1, 0xFF, 16, 0, 0x03, 0xE8, 0, 0, 0x02, 0, 0];
 
-    private static readonly Encoding Ansi = CodePagesEncodingProvider.Instance.GetEncoding(1252)!;
+    private static readonly Encoding Ansi = CodePagesEncodingProvider.Instance.GetEncoding(1250)!;
 
     private readonly NetworkStream stream = client.GetStream();
     private SqliteConnection? db;

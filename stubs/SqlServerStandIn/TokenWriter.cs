@@ -8,8 +8,8 @@ internal sealed class TokenWriter
     public const byte Done = 0xFD, DoneProc = 0xFE, DoneInProc = 0xFF;
     public const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttention = 0x20;
 
-    // SQL_Latin1_General_CP1_CI_AS: LCID 1033, ignoring case, kana and width; sort id 52 (code page 1252).
-    public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
+    // Slovenian_CI_AS: LCID 0x0424, ignoring case, kana and width; Windows collation, sort id 0 (code page 1250).
+    public static readonly byte[] Collation = [0x24, 0x04, 0xD0, 0x00, 0x00];
 
     private readonly BinaryWriter writer = new(new MemoryStream());
 

@@ -22,15 +22,16 @@ namespace Recepture.DataLayer.Tests
             Assert.True(ana > 0 && bor > 0);
 
             // Bor has no company: the update finds the row through the IsNull comparison.
-            users.Rows[1]["priimek"] = "Kosec";
+            users.Rows[1]["priimek"] = "Kovač Žagar";
             Assert.Equal(1, dl.updateUserDataEditAdd(users));
 
             DsUserEditAdd.USERDataTable byId = new DsUserEditAdd.USERDataTable();
             Assert.Equal(1, dl.selectUserByID(byId, bor));
-            Assert.Equal("Kosec", byId.Rows[0]["priimek"]);
+            Assert.Equal("Kovač Žagar", byId.Rows[0]["priimek"]);
 
             DsUser.USERDataTable all = new DsUser.USERDataTable();
             int count = dl.GetUserData(all);
+            Assert.Contains(all.Rows.Cast<DataRow>(), row => (string)row["priimek"] == "Kovač Žagar");
             Assert.Contains(all.Rows.Cast<DataRow>(), row => (string)row["uporabniskoIme"] == "anovak" && (string)row["CompanyNameUser"] == "Barve Novak");
             Assert.Equal(count, dl.selectUserByIDEditAdd(new DsUserEditAdd.USERDataTable(), "not read"));
 
