@@ -26,13 +26,13 @@ switch (dbType)
 {
     case "konemcolor":
     {
-        // The base string from config must end with a semicolon or be empty, because the keys are
-        // appended to it directly.
-        return ConfigurationManager.ConnectionStrings["ReceptureMaterialMigration.ConnectionString"].ConnectionString + "Data Source=SERVER\\HISOFTSQL;Initial Catalog=mellevio;User Id=<db-user>;Password=<db-password>";
+        // The base string from config holds the login (User Id, Password) and must end with a
+        // semicolon, because the keys are appended to it directly.
+        return ConfigurationManager.ConnectionStrings["ReceptureMaterialMigration.ConnectionString"].ConnectionString + "Data Source=SERVER\\HISOFTSQL;Initial Catalog=mellevio";
     }
     case "local":
     {
-            return ConfigurationManager.ConnectionStrings["ReceptureMaterialMigration.ConnectionString"].ConnectionString + "Data Source=SERVER\\HISOFTSQL;Initial Catalog=mellevio;User Id=<db-user>;Password=<db-password>";
+            return ConfigurationManager.ConnectionStrings["ReceptureMaterialMigration.ConnectionString"].ConnectionString + "Data Source=SERVER\\HISOFTSQL;Initial Catalog=mellevio";
     }
     default:
         // Any other DBType gives an empty string, so opening a connection fails.

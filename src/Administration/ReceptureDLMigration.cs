@@ -85,8 +85,10 @@ namespace Recepture.DataLayer.Administration
             // _cmdMaterialMigrationCenaSelect
             // 
             this._cmdMaterialMigrationCenaSelect.CommandText = "SELECT        LTRIM(RTRIM(SIFRABLAGAL)) AS SIFRABLAGAL, ZNABCENA\r\nFROM       " +
-                "     BLAGOLOC";
+                "     BLAGOLOC\r\nWHERE        (LTRIM(RTRIM(SIFRABLAGAL)) = @id)";
             this._cmdMaterialMigrationCenaSelect.Connection = this._connection;
+            this._cmdMaterialMigrationCenaSelect.Parameters.AddRange(new SqlParameter[] {
+            new SqlParameter("@id", System.Data.SqlDbType.VarChar, 0, "SIFRABLAGAL")});
             // 
             // _daMaterialMigrationCena
             // 
@@ -113,7 +115,8 @@ namespace Recepture.DataLayer.Administration
             try
             {
                 // Fill opens the connection when it is closed and closes it again afterwards. It
-                // returns the number of rows added, so 0 means the source table was empty.
+                // returns the number of rows added, so 0 means no row has that code.
+                this._cmdMaterialMigrationCenaSelect.Parameters["@id"].Value = id;
                 return this._daMaterialMigrationCena.Fill(table);
             }
             catch (System.Exception ex)

@@ -29,7 +29,7 @@ namespace Recepture.DataLayer.Tests
             server = new StandInServer(port, dataFolder, new Dictionary<string, string>
             {
                 [ConfigurationManager.AppSettings["UserDB"]] = Password,
-                ["<db-user>"] = "<db-password>",
+                ["migration"] = "migration-pass",
                 ["stranka"] = "stranka-pass",
             });
             Deploy("RECEPTURE");

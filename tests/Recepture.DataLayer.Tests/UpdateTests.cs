@@ -59,14 +59,15 @@ namespace Recepture.DataLayer.Tests
         }
 
         [Fact]
-        public void PurchasePricesAreLoadedWithTrimmedCodesFromTheMigrationSource()
+        public void PurchasePricesAreLoadedByTheirTrimmedCodeWithTheConfiguredLoginFromTheMigrationSource()
         {
             StandInFixture.Query("mellevio", "DROP TABLE IF EXISTS BLAGOLOC");
             StandInFixture.Query("mellevio", "CREATE TABLE BLAGOLOC (SIFRABLAGAL VARCHAR(20), ZNABCENA FLOAT)");
             StandInFixture.Query("mellevio", "INSERT INTO BLAGOLOC (SIFRABLAGAL, ZNABCENA) VALUES ('  100  ', 4.1), ('200 ', 5.25)");
 
             DsMaterialMigration.MATERIALMIGRATIONDataTable prices = new DsMaterialMigration.MATERIALMIGRATIONDataTable();
-            Assert.Equal(2, new ReceptureDLMigration().selectMaterialMigrationDataById(prices, "not read"));
+            Assert.Equal(1, new ReceptureDLMigration().selectMaterialMigrationDataById(prices, "100"));
+            Assert.Equal(1, new ReceptureDLMigration().selectMaterialMigrationDataById(prices, "200"));
             Assert.Equal(new[] { "100:4.1", "200:5.25" }, prices.Rows.Cast<DataRow>().Select(row => row["SIFRABLAGAL"] + ":" + row["ZNABCENA"]).OrderBy(text => text));
         }
 
