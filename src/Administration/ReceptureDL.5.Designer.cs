@@ -29,6 +29,8 @@ namespace Recepture.DataLayer.Administration {
                             new System.Data.Common.DataColumnMapping("koda_recepture", "koda_recepture")})});
             this._cmdViewComponentEditAddSelect.CommandText = resources.GetString("_cmdViewComponentEditAddSelect.CommandText");
             this._cmdViewComponentEditAddSelect.Connection = this._connection;
+            this._cmdViewComponentEditAddSelect.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+                        new System.Data.SqlClient.SqlParameter("@user", System.Data.SqlDbType.NVarChar, 50, "CompanyNameUser")});
             this._cmdViewComponentEditAddInsert.CommandText = resources.GetString("_cmdViewComponentEditAddInsert.CommandText");
             this._cmdViewComponentEditAddInsert.Connection = this._connection;
             this._cmdViewComponentEditAddInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
@@ -295,8 +297,10 @@ namespace Recepture.DataLayer.Administration {
                             new System.Data.Common.DataColumnMapping("admin", "admin")})});
             this._daViewComponentEditAdd.UpdateCommand = this._cmdViewComponentEditAddUpdate;
             this._cmdUserEditAddInSettingsSelect.CommandText = "SELECT        id, ime, priimek, uporabniskoIme, geslo, CompanyNameUser\r\nFRO" +
-"M            [USER]";
+"M            [USER]\r\nWHERE        (id = @id)";
             this._cmdUserEditAddInSettingsSelect.Connection = this._connection;
+            this._cmdUserEditAddInSettingsSelect.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+                        new System.Data.SqlClient.SqlParameter("@id", System.Data.SqlDbType.Int, 4, "id")});
             this._cmdUserEditAddInSettingsInsert.CommandText = resources.GetString("_cmdUserEditAddInSettingsInsert.CommandText");
             this._cmdUserEditAddInSettingsInsert.Connection = this._connection;
             this._cmdUserEditAddInSettingsInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {

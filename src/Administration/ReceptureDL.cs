@@ -305,13 +305,13 @@ namespace Recepture.DataLayer.Administration
         }
 
         /// <summary>
-        /// The id argument is never read; the fill uses whatever parameters the settings adapter
-        /// already holds.
+        /// Loads the user whose key is id into the settings adapter's table.
         /// </summary>
         public int selectUserByIDEditAdd(DsUserEditAdd.USERDataTable table, string id)
         {
             try
             {
+                this._cmdUserEditAddInSettingsSelect.Parameters["@id"].Value = id;
                 return this._daUserEditAddInSettings.Fill(table);
             }
             catch (System.Exception ex)
@@ -348,11 +348,11 @@ namespace Recepture.DataLayer.Administration
                 // returned.
                 SetTransaction(this._daUserEditAddInSettings, transaction, _connection);
                 // Clears every parameter the designer set up on this command, so after this call
-                // the command carries only @id; any later use through the adapter's DeleteCommand
-                // sees the same reduced parameter list.
+                // the command carries only @id. It stays bound to the id column, so a later delete
+                // through the adapter's DeleteCommand takes each deleted row's own id.
                 this._cmdUserEditAddInSettingsDelete.Parameters.Clear();
 
-                this._cmdUserEditAddInSettingsDelete.Parameters.AddWithValue("@id", id);
+                this._cmdUserEditAddInSettingsDelete.Parameters.AddWithValue("@id", id).SourceColumn = "id";
                 // Returns the number of rows removed: 0 when no row has this id, -1 only when an
                 // exception was caught and logged.
                 return this._cmdUserEditAddInSettingsDelete.ExecuteNonQuery();
@@ -382,13 +382,13 @@ namespace Recepture.DataLayer.Administration
         }
 
         /// <summary>
-        /// The user argument is never read; the fill uses the parameters already set on the select
-        /// command.
+        /// Loads the screen permissions of one user for editing.
         /// </summary>
         public int selectViewComponentDataEditAdd(DsViewComponentEditAdd.VIEWCOMPONENTDataTable table, string user)
         {
             try
             {
+                this._cmdViewComponentEditAddSelect.Parameters["@user"].Value = user;
                 return this._daViewComponentEditAdd.Fill(table);
             }
             catch (System.Exception ex)
@@ -424,9 +424,10 @@ namespace Recepture.DataLayer.Administration
                 SetTransaction(this._daViewComponentEditAdd, transaction, _connection);
                 this._cmdViewComponentEditAddDelete.Parameters.Clear();
 
-                // The value is bound under the name @userId, so the delete text of this command
-                // must use that name; it is the only parameter left after the Clear above.
-                this._cmdViewComponentEditAddDelete.Parameters.AddWithValue("@userId", userComponentDelete);
+                // The value is bound under the name @Original_CompanyNameUser, the one the delete
+                // text uses; it is the only parameter left after the Clear above, and it stays bound
+                // to the CompanyNameUser column for later deletes through the adapter.
+                this._cmdViewComponentEditAddDelete.Parameters.AddWithValue("@Original_CompanyNameUser", userComponentDelete).SourceColumn = "CompanyNameUser";
                 // The affected row count is dropped here; 1 means only that no exception occurred,
                 // even when no row matched, so callers cannot tell "nothing deleted" from
                 // "deleted".

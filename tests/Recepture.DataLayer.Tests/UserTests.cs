@@ -33,13 +33,21 @@ namespace Recepture.DataLayer.Tests
             int count = dl.GetUserData(all);
             Assert.Contains(all.Rows.Cast<DataRow>(), row => (string)row["priimek"] == "Kovač Žagar");
             Assert.Contains(all.Rows.Cast<DataRow>(), row => (string)row["uporabniskoIme"] == "anovak" && (string)row["CompanyNameUser"] == "Barve Novak");
-            Assert.Equal(count, dl.selectUserByIDEditAdd(new DsUserEditAdd.USERDataTable(), "not read"));
+            Assert.True(count > 1);
+            DsUserEditAdd.USERDataTable forSettings = new DsUserEditAdd.USERDataTable();
+            Assert.Equal(1, dl.selectUserByIDEditAdd(forSettings, bor.ToString()));
+            Assert.Equal("bkos", forSettings.Rows[0]["uporabniskoIme"]);
 
             IDbTransaction transaction = dl.BeginTransaction();
             Assert.Equal(1, dl.deleteUserData(ana, transaction));
             Assert.True(dl.CommitTransaction(ref transaction));
             Assert.Null(transaction);
             Assert.Equal(0, new ReceptureDL().selectUserByID(new DsUserEditAdd.USERDataTable(), ana));
+
+            // A later save deletes its own row, not the one deleteUserData was given.
+            users.Rows[1].Delete();
+            Assert.Equal(1, dl.updateUserDataEditAdd(users));
+            Assert.Equal(0, new ReceptureDL().selectUserByID(new DsUserEditAdd.USERDataTable(), bor));
         }
 
         [Fact]
@@ -74,7 +82,10 @@ namespace Recepture.DataLayer.Tests
             DsViewComponentEditAdd.VIEWCOMPONENTDataTable permissions = new DsViewComponentEditAdd.VIEWCOMPONENTDataTable();
             permissions.Rows.Add(Permission(permissions, "Ana", true));
             permissions.Rows.Add(Permission(permissions, "Bor", false));
-            Assert.Equal(2, dl.updateViewComponentDataEditAdd(permissions));
+            permissions.Rows.Add(Permission(permissions, "Cene", false));
+            Assert.Equal(3, dl.updateViewComponentDataEditAdd(permissions));
+            permissions.Rows[2].Delete();
+            Assert.Equal(1, dl.updateViewComponentDataEditAdd(permissions));
 
             permissions.Rows[1]["admin"] = true;
             Assert.Equal(1, dl.updateViewComponentDataEditAdd(permissions));
@@ -85,8 +96,9 @@ namespace Recepture.DataLayer.Tests
             Assert.False((bool)bor.Rows[0]["MaterialtbMaterialKoda"]);
             Assert.Equal(System.DBNull.Value, bor.Rows[0]["IzdajaDNNabavnaCena"]);
 
-            DsViewComponentEditAdd.VIEWCOMPONENTDataTable all = new DsViewComponentEditAdd.VIEWCOMPONENTDataTable();
-            Assert.True(dl.selectViewComponentDataEditAdd(all, "not read") >= 2);
+            DsViewComponentEditAdd.VIEWCOMPONENTDataTable ana = new DsViewComponentEditAdd.VIEWCOMPONENTDataTable();
+            Assert.Equal(1, dl.selectViewComponentDataEditAdd(ana, "Ana"));
+            Assert.Equal("Ana", ana.Rows[0]["CompanyNameUser"]);
 
             IDbTransaction transaction = dl.BeginTransaction();
             Assert.Equal(1, dl.deleteUserComponentData("Bor", transaction));
@@ -98,6 +110,11 @@ namespace Recepture.DataLayer.Tests
             dl.CommitTransaction(ref transaction);
             Assert.Equal(0, new ReceptureDL().selectViewComponentData(new DsViewComponent.VIEWCOMPONENTDataTable(), "Bor"));
             Assert.Equal(1, new ReceptureDL().selectViewComponentData(new DsViewComponent.VIEWCOMPONENTDataTable(), "Ana"));
+
+            // A later save deletes its own row, not the user deleteUserComponentData was given.
+            ana.Rows[0].Delete();
+            Assert.Equal(1, dl.updateViewComponentDataEditAdd(ana));
+            Assert.Equal(0, new ReceptureDL().selectViewComponentData(new DsViewComponent.VIEWCOMPONENTDataTable(), "Ana"));
         }
 
         private static DataRow Permission(DataTable table, string user, bool material)
