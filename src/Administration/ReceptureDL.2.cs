@@ -14,8 +14,9 @@ namespace Recepture.DataLayer.Administration
     {
         /// <summary>
         /// Replaces the material code in every column named sifra, across all user tables except
-        /// those in the skip list, inside one transaction. It returns -1 only when an exception
-        /// escapes the inner try, for example while opening a connection or reading the schema.
+        /// those in the skip list, inside one transaction. It returns -1 when the replacement was
+        /// rolled back or failed before it began, for example while opening a connection or reading
+        /// the schema.
         /// </summary>
         public int recordFindAndReplace(string oldRecord, string newRecord)
         {
@@ -129,9 +130,11 @@ namespace Recepture.DataLayer.Administration
                             Console.WriteLine("Rollback Exception Type: {0}", ex.GetType());
                             Console.WriteLine("  Message: {0}", ex.Message);
                         }
+
+                        return -1;
                     }
                 }
-                // This line is reached after a commit and after a rollback alike.
+                // This line is reached only after a commit.
                 return 1;
             }
             catch (Exception)
@@ -175,7 +178,7 @@ namespace Recepture.DataLayer.Administration
                 // calls would add a second @Original_sifra to the reused command and it would
                 // fail.
                 _cmdMaterialEditAddDelete.Parameters.Clear();
-                _cmdMaterialEditAddDelete.Parameters.AddWithValue("@Original_sifra", sifra);
+                _cmdMaterialEditAddDelete.Parameters.AddWithValue("@Original_sifra", sifra).SourceColumn = "sifra";
                 _cmdMaterialEditAddDelete.ExecuteNonQuery();
 
                 return 1;
@@ -414,7 +417,7 @@ namespace Recepture.DataLayer.Administration
             {
                 BaseDataAccess.SetTransaction(_daMaterialTipPodlageMN, transaction, _connection);
                 _cmdMaterialTipPodlageMNDelete.Parameters.Clear();
-                _cmdMaterialTipPodlageMNDelete.Parameters.AddWithValue("@sifra", sifra);
+                _cmdMaterialTipPodlageMNDelete.Parameters.AddWithValue("@sifra", sifra).SourceColumn = "sifra";
                 _cmdMaterialTipPodlageMNDelete.ExecuteNonQuery();
 
                 return 1;
@@ -523,7 +526,7 @@ namespace Recepture.DataLayer.Administration
             {
                 BaseDataAccess.SetTransaction(_daMaterialUVObstojnostMN, transaction, _connection);
                 _cmdMaterialUVObstojnostMNDelete.Parameters.Clear();
-                _cmdMaterialUVObstojnostMNDelete.Parameters.AddWithValue("@sifra", sifra);
+                _cmdMaterialUVObstojnostMNDelete.Parameters.AddWithValue("@sifra", sifra).SourceColumn = "sifra";
                 _cmdMaterialUVObstojnostMNDelete.ExecuteNonQuery();
 
                 return 1;
@@ -628,7 +631,7 @@ namespace Recepture.DataLayer.Administration
             {
                 BaseDataAccess.SetTransaction(_daMaterialOrodjeNanosMN, transaction, _connection);
                 _cmdMaterialOrodjeNanosMNDelete.Parameters.Clear();
-                _cmdMaterialOrodjeNanosMNDelete.Parameters.AddWithValue("@sifra", sifra);
+                _cmdMaterialOrodjeNanosMNDelete.Parameters.AddWithValue("@sifra", sifra).SourceColumn = "sifra";
                 _cmdMaterialOrodjeNanosMNDelete.ExecuteNonQuery();
 
                 return 1;
@@ -791,7 +794,7 @@ namespace Recepture.DataLayer.Administration
             {
                 BaseDataAccess.SetTransaction(_daReceptureEditAdd, transaction, _connection);
                 _cmdReceptureEditAddDelete.Parameters.Clear();
-                _cmdReceptureEditAddDelete.Parameters.AddWithValue("@Original_id_recepture", id);
+                _cmdReceptureEditAddDelete.Parameters.AddWithValue("@Original_id_recepture", id).SourceColumn = "id_recepture";
                 _cmdReceptureEditAddDelete.ExecuteNonQuery();
 
                 return 1;
@@ -870,7 +873,8 @@ namespace Recepture.DataLayer.Administration
             {
                 BaseDataAccess.SetTransaction(_daPostavkaEditAdd, transaction, _connection);
                 _cmdPostavkaEditAddDelete.Parameters.Clear();
-                _cmdPostavkaEditAddDelete.Parameters.AddWithValue("@Original_id_receptura", id);
+                _cmdPostavkaEditAddDelete.Parameters.AddWithValue("@Original_id_receptura", id).SourceColumn = "id_receptura";
+                _cmdPostavkaEditAddDelete.Parameters.AddWithValue("@Original_id_receptura_material", DBNull.Value).SourceColumn = "id_receptura_material";
                 _cmdPostavkaEditAddDelete.ExecuteNonQuery();
 
                 return 1;

@@ -302,10 +302,11 @@ namespace Recepture.DataLayer.Administration {
                         new global::System.Data.SqlClient.SqlParameter("@Original_id_receptura", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, false, 0, 0, "id_receptura", global::System.Data.DataRowVersion.Original, null),
                         new global::System.Data.SqlClient.SqlParameter("@Original_kolicina", global::System.Data.SqlDbType.VarChar, 50, global::System.Data.ParameterDirection.Input, false, 0, 0, "kolicina", global::System.Data.DataRowVersion.Original, null),
                         new global::System.Data.SqlClient.SqlParameter("@id_receptura_material", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, false, 0, 0, "id_receptura_material", global::System.Data.DataRowVersion.Original, null)});
-            this._cmdPostavkaEditAddDelete.CommandText = "DELETE FROM POSTAVKA\r\nWHERE        (id_receptura = @Original_id_receptura)";
+            this._cmdPostavkaEditAddDelete.CommandText = "DELETE FROM POSTAVKA\r\nWHERE        (id_receptura = @Original_id_receptura) AND (@Original_id_receptura_material IS NULL OR id_receptura_material = @Original_id_receptura_material)";
             this._cmdPostavkaEditAddDelete.Connection = this._connection;
             this._cmdPostavkaEditAddDelete.Parameters.AddRange(new global::System.Data.SqlClient.SqlParameter[] {
-                        new global::System.Data.SqlClient.SqlParameter("@Original_id_receptura", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, false, 0, 0, "id_receptura", global::System.Data.DataRowVersion.Original, null)});
+                        new global::System.Data.SqlClient.SqlParameter("@Original_id_receptura", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, false, 0, 0, "id_receptura", global::System.Data.DataRowVersion.Original, null),
+                        new global::System.Data.SqlClient.SqlParameter("@Original_id_receptura_material", global::System.Data.SqlDbType.Int, 4, global::System.Data.ParameterDirection.Input, false, 0, 0, "id_receptura_material", global::System.Data.DataRowVersion.Original, null)});
             this._daPostavkaEditAdd.DeleteCommand = this._cmdPostavkaEditAddDelete;
             this._daPostavkaEditAdd.InsertCommand = this._cmdPostavkaEditAddInsert;
             this._daPostavkaEditAdd.SelectCommand = this._cmdPostavkaEditAddSelect;

@@ -131,7 +131,7 @@ namespace Recepture.DataLayer.Tests
             // STRANKA is updated last; a customer that already has the new code breaks its key there.
             StandInFixture.Query("RECEPTURE", "INSERT INTO STRANKA (sifra) VALUES ('FF-OLD'), ('FF-NEW')");
 
-            Assert.Equal(1, dl.recordFindAndReplace("FF-OLD", "FF-NEW"));
+            Assert.Equal(-1, dl.recordFindAndReplace("FF-OLD", "FF-NEW"));
 
             Assert.Equal(1, Count("MATERIAL", "FF-OLD"));
             Assert.Equal(0, Count("MATERIAL", "FF-NEW"));

@@ -116,6 +116,13 @@ namespace Recepture.DataLayer.Tests
             dl.RollbackTransaction(ref transaction);
             Assert.Equal(3, new ReceptureDL().getPostavkaByIDReceptura(new DsPostavka.POSTAVKADataTable(), recipe));
 
+            // A single item deleted from the table is the only one deleted from the recipe.
+            more.Rows[1].Delete();
+            transaction = dl.BeginTransaction();
+            Assert.Equal(1, dl.updatePostavkaData1(more, transaction));
+            dl.CommitTransaction(ref transaction);
+            Assert.Equal(2, new ReceptureDL().getPostavkaByIDReceptura(new DsPostavka.POSTAVKADataTable(), recipe));
+
             transaction = dl.BeginTransaction();
             Assert.Equal(1, dl.deletePostavkaData(recipe, transaction));
             dl.CommitTransaction(ref transaction);
