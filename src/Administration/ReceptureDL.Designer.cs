@@ -144,7 +144,7 @@ namespace Recepture.DataLayer.Administration {
                     if (null != _cmdKategorijaMaterialaInsert)
                     {
                         _cmdKategorijaMaterialaInsert.Dispose();
-                        _cmdUserInsert = null;
+                        _cmdKategorijaMaterialaInsert = null;
                     }
 
                     if (null != _cmdKategorijaMaterialaDelete)
@@ -258,7 +258,7 @@ namespace Recepture.DataLayer.Administration {
                     if (null != _cmdMaterialEditAddInsert)
                     {
                         _cmdMaterialEditAddInsert.Dispose();
-                        _cmdStrankaEditAddInsert = null;
+                        _cmdMaterialEditAddInsert = null;
                     }
 
                     if (null != _cmdMaterialEditAddDelete)

@@ -115,8 +115,12 @@ namespace Recepture.DataLayer.Administration
                     {
                         // Only SqlException is caught; any other exception escapes without an
                         // explicit rollback and relies on disposing the connection to discard the
-                        // open transaction.
-                        SqlTran.Rollback();
+                        // open transaction. A transaction the server has already rolled back has
+                        // no connection left and is not rolled back again.
+                        if (SqlTran.Connection != null)
+                        {
+                            SqlTran.Rollback();
+                        }
                         Logging.HandleHandledException(ex);
                         return false;
                     }
