@@ -69,7 +69,7 @@ InitializeComponent();
 
 /// <summary>
 /// Commits, closes the owning connection and clears the caller's reference. Returns false only when
-/// there is no transaction. A failing Commit throws and leaves the connection open.
+/// there is no transaction. A failing Commit throws after the connection is closed.
 /// </summary>
 public virtual bool CommitTransaction(ref IDbTransaction transaction)
 {
@@ -81,10 +81,16 @@ return false;
 // The connection is captured first because the transaction's Connection is no longer available
 // after commit.
 IDbConnection connection = transaction.Connection;
-transaction.Commit();
-if (connection.State == ConnectionState.Open)
+try
 {
-    connection.Close();
+    transaction.Commit();
+}
+finally
+{
+    if (connection != null && connection.State == ConnectionState.Open)
+    {
+        connection.Close();
+    }
 }
 
 transaction.Dispose();

@@ -66,10 +66,16 @@ return false;
 }
 
 IDbConnection connection = transaction.Connection;
-transaction.Commit();
-if (connection.State == ConnectionState.Open)
+try
 {
-    connection.Close();
+    transaction.Commit();
+}
+finally
+{
+    if (connection != null && connection.State == ConnectionState.Open)
+    {
+        connection.Close();
+    }
 }
 
 transaction.Dispose();
