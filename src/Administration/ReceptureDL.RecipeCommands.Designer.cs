@@ -9,7 +9,7 @@ namespace Recepture.DataLayer.Administration {
         /// <summary>
         /// Parameter names must match the SQL texts loaded from the resources.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeRecipeCommands()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Recepture.DataLayer.Administration.ReceptureDL));
             this._cmdMaterialEditAddInsert.Parameters.AddRange(new global::System.Data.SqlClient.SqlParameter[] {

@@ -661,13 +661,13 @@ namespace Recepture.DataLayer.Administration
             this._cmdMaterialEditAddInsert.CommandText = resources.GetString("_cmdMaterialEditAddInsert.CommandText");
             this._cmdMaterialEditAddInsert.Connection = this._connection;
             
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
+            InitializeRecipeCommands();
+            InitializeWorkOrderCommands();
+            InitializeMaterialPropertyCommands();
+            InitializeCheckAndPermissionCommands();
+            InitializeUserAndBranchCommands();
+            InitializePermissionAndPriceCommands();
+            InitializePriceUpdateCommands();
         }
         
         #endregion

@@ -2,7 +2,7 @@ namespace Recepture.DataLayer.Administration {
     
     
     public partial class ReceptureDL : BaseDataAccess {
-        private void InitializeComponentPart5() { 
+        private void InitializeCheckAndPermissionCommands() { 
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             _daCheckMaterial.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
                 new System.Data.Common.DataTableMapping("Table", "MATERIAL", new System.Data.Common.DataColumnMapping[] {

@@ -2,7 +2,7 @@ namespace Recepture.DataLayer.Administration
 {
     partial class ReceptureDL
     {
-    private void InitializeComponentPart3()
+    private void InitializeWorkOrderCommands()
     {
     global::System.ComponentModel.ComponentResourceManager resources = new global::System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
     this._cmdDelovniNalogRecepturaEditAddDelete.Parameters.AddRange(new global::System.Data.SqlClient.SqlParameter[] {

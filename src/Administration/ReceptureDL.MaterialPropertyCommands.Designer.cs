@@ -8,7 +8,7 @@ namespace Recepture.DataLayer.Administration {
 	///</summary>
 	public partial class ReceptureDL: Recepture.DataLayer.BaseDataAccess {
 
-		private void InitializeComponentPart4() {
+		private void InitializeMaterialPropertyCommands() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             //
             // _cmdMaterialSistemSelect

@@ -12,7 +12,7 @@ namespace Recepture.DataLayer.Administration
         /// Several command texts come from ReceptureDL resources, so each GetString key must exist
         /// there.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeUserAndBranchCommands()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             // 

@@ -8,7 +8,7 @@ namespace Recepture.DataLayer.Administration
     {
         #region Private Methods
 
-        private void InitializeComponentPart7() {
+        private void InitializePermissionAndPriceCommands() {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
 			this._cmdViewComponentUpdate.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@CompanyNameUser", System.Data.SqlDbType.NVarChar, 0, "CompanyNameUser"),

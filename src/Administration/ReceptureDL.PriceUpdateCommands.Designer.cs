@@ -18,7 +18,7 @@ namespace Recepture.DataLayer.Administration
         /// Original-row parameters with IsNull flags let update and delete compare each column's
         /// earlier value, nulls included.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializePriceUpdateCommands()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             // 
