@@ -25,7 +25,7 @@ get
 string user = ConfigurationManager.AppSettings["UserDB"] ?? string.Empty;
 string pass = ConfigurationManager.AppSettings["PassDB"] ?? string.Empty;
 string databaseName = ConfigurationManager.AppSettings["DBCatalog"] ?? string.Empty;
-string tns = ConfigurationManager.AppSettings["DataSource"] ?? string.Empty;
+string dataSource = ConfigurationManager.AppSettings["DataSource"] ?? string.Empty;
 string appDir = System.AppDomain.CurrentDomain.BaseDirectory;
 
 // The password is decrypted before it goes into the connection string. An empty PassDB setting is
@@ -39,10 +39,10 @@ switch (dbType)
         // must end with a semicolon or be empty.
         return ConfigurationManager.ConnectionStrings["Recepture.ConnectionString"].ConnectionString + "Data Source=203.0.113.10;Initial Catalog=" + databaseName + "; User Id=" + user + "; Password=" + passDB;
     case "local":
-        return ConfigurationManager.ConnectionStrings["Recepture.ConnectionString"].ConnectionString + "Data Source=" + tns + ";Initial Catalog=" + databaseName + "; User Id=" + user + "; Password=" + passDB;
+        return ConfigurationManager.ConnectionStrings["Recepture.ConnectionString"].ConnectionString + "Data Source=" + dataSource + ";Initial Catalog=" + databaseName + "; User Id=" + user + "; Password=" + passDB;
     case "local_customer":
         // This case uses Windows authentication, so the UserDB and PassDB settings are ignored.
-        return "Data Source="+ tns + ";Initial Catalog=" + databaseName + ";Persist Security Info=True;Integrated Security=true; User Id=; Password=";
+        return "Data Source="+ dataSource + ";Initial Catalog=" + databaseName + ";Persist Security Info=True;Integrated Security=true; User Id=; Password=";
     case "konemcolor":
         return ConfigurationManager.ConnectionStrings["Recepture.ConnectionString"].ConnectionString + "Data Source=SERVER\\SQLEXPRESSSUS;Initial Catalog=" + databaseName + "; User Id=" + user + "; Password=" + passDB;
     default:

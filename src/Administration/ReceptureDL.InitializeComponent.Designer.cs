@@ -210,10 +210,10 @@ namespace Recepture.DataLayer.Administration
             this._cmdViewComponentUpdate = new System.Data.SqlClient.SqlCommand();
             this._cmdViewComponentDelete = new System.Data.SqlClient.SqlCommand();
             this._daViewComponent = new System.Data.SqlClient.SqlDataAdapter();
-            this._cmdMaterialUpdatelSelect = new System.Data.SqlClient.SqlCommand();
-            this._cmdMaterialUpdatelInsert = new System.Data.SqlClient.SqlCommand();
-            this._cmdMaterialUpdatelUpdate = new System.Data.SqlClient.SqlCommand();
-            this._cmdMaterialUpdatelDelete = new System.Data.SqlClient.SqlCommand();
+            this._cmdMaterialUpdateSelect = new System.Data.SqlClient.SqlCommand();
+            this._cmdMaterialUpdateInsert = new System.Data.SqlClient.SqlCommand();
+            this._cmdMaterialUpdateUpdate = new System.Data.SqlClient.SqlCommand();
+            this._cmdMaterialUpdateDelete = new System.Data.SqlClient.SqlCommand();
             this._daMaterialUpdate = new System.Data.SqlClient.SqlDataAdapter();
             // 
             // _cmdUserSelect

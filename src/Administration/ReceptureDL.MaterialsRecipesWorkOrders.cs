@@ -211,7 +211,7 @@ namespace Recepture.DataLayer.Administration
         }
 
         // selecte Materiala/Konvertera
-        public int multiSearchingMaterialKonverter(DsMaterial.MATERIALDataTable table, string filterSystemStr, string filterKlasicniOnecoarStr, string filterTipPodlageStr, string filterUVObstojnostStr, string filterOrodjeNanosStr)
+        public int multiSearchingMaterialKonverter(DsMaterial.MATERIALDataTable table, string filterSystemStr, string filterKlasicniOnecoatStr, string filterTipPodlageStr, string filterUVObstojnostStr, string filterOrodjeNanosStr)
         {
             // Calls the stored procedure Full_List with the five filter strings. It uses its own
             // connection rather than _connection, so it never takes part in a caller's
@@ -229,7 +229,7 @@ namespace Recepture.DataLayer.Administration
                             CommandType = CommandType.StoredProcedure,                  
                             Parameters = {
                                 new SqlParameter("@idMaterialSistem", filterSystemStr),
-                                new SqlParameter("@idMaterialKlasicniOnecoat", filterKlasicniOnecoarStr),
+                                new SqlParameter("@idMaterialKlasicniOnecoat", filterKlasicniOnecoatStr),
                                 new SqlParameter("@idMaterialOrodjaNanos", filterOrodjeNanosStr),
                                 new SqlParameter("@idMaterialTipPodlage", filterTipPodlageStr),
                                 new SqlParameter("@idMaterialUVObstojnost", filterUVObstojnostStr)

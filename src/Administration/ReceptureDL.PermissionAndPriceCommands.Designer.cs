@@ -241,16 +241,16 @@ namespace Recepture.DataLayer.Administration
                         new System.Data.Common.DataColumnMapping("admin", "admin")})});
 			this._daViewComponent.UpdateCommand = this._cmdViewComponentUpdate;
 			// 
-			// _cmdMaterialUpdatelSelect
+			// _cmdMaterialUpdateSelect
 			// 
-			this._cmdMaterialUpdatelSelect.CommandText = resources.GetString("_cmdMaterialUpdatelSelect.CommandText");
-			this._cmdMaterialUpdatelSelect.Connection = this._connection;
+			this._cmdMaterialUpdateSelect.CommandText = resources.GetString("_cmdMaterialUpdateSelect.CommandText");
+			this._cmdMaterialUpdateSelect.Connection = this._connection;
 			// 
-			// _cmdMaterialUpdatelInsert
+			// _cmdMaterialUpdateInsert
 			// 
-			this._cmdMaterialUpdatelInsert.CommandText = resources.GetString("_cmdMaterialUpdatelInsert.CommandText");
-			this._cmdMaterialUpdatelInsert.Connection = this._connection;
-			this._cmdMaterialUpdatelInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+			this._cmdMaterialUpdateInsert.CommandText = resources.GetString("_cmdMaterialUpdateInsert.CommandText");
+			this._cmdMaterialUpdateInsert.Connection = this._connection;
+			this._cmdMaterialUpdateInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@sifra", System.Data.SqlDbType.VarChar, 0, "sifra"),
             new System.Data.SqlClient.SqlParameter("@koda", System.Data.SqlDbType.VarChar, 0, "koda"),
             new System.Data.SqlClient.SqlParameter("@nazivMateriala", System.Data.SqlDbType.VarChar, 0, "nazivMateriala"),
@@ -267,10 +267,10 @@ namespace Recepture.DataLayer.Administration
             new System.Data.SqlClient.SqlParameter("@idMaterialKlasicniOnecoat", System.Data.SqlDbType.Int, 0, "idMaterialKlasicniOnecoat"),
             new System.Data.SqlClient.SqlParameter("@selectReceptura", System.Data.SqlDbType.NVarChar, 0, "selectReceptura")});
 			// 
-			// _cmdMaterialUpdatelUpdate
+			// _cmdMaterialUpdateUpdate
 			// 
-			this._cmdMaterialUpdatelUpdate.CommandText = resources.GetString("_cmdMaterialUpdatelUpdate.CommandText");
-			this._cmdMaterialUpdatelUpdate.Connection = this._connection;
+			this._cmdMaterialUpdateUpdate.CommandText = resources.GetString("_cmdMaterialUpdateUpdate.CommandText");
+			this._cmdMaterialUpdateUpdate.Connection = this._connection;
 		}
 		#endregion
 	}

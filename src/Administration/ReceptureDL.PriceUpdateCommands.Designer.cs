@@ -22,9 +22,9 @@ namespace Recepture.DataLayer.Administration
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ReceptureDL));
             // 
-            // _cmdMaterialUpdatelUpdate
+            // _cmdMaterialUpdateUpdate
             // 
-            this._cmdMaterialUpdatelUpdate.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+            this._cmdMaterialUpdateUpdate.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@sifra", System.Data.SqlDbType.VarChar, 0, "sifra"),
             new System.Data.SqlClient.SqlParameter("@koda", System.Data.SqlDbType.VarChar, 0, "koda"),
             new System.Data.SqlClient.SqlParameter("@nazivMateriala", System.Data.SqlDbType.VarChar, 0, "nazivMateriala"),
@@ -70,12 +70,12 @@ namespace Recepture.DataLayer.Administration
             new System.Data.SqlClient.SqlParameter("@IsNull_selectReceptura", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, 0, 0, "selectReceptura", System.Data.DataRowVersion.Original, true, null, "", "", ""),
             new System.Data.SqlClient.SqlParameter("@Original_selectReceptura", System.Data.SqlDbType.NVarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "selectReceptura", System.Data.DataRowVersion.Original, null)});
             // 
-            // _cmdMaterialUpdatelDelete
+            // _cmdMaterialUpdateDelete
             // 
-            this._cmdMaterialUpdatelDelete.CommandText = resources.GetString("_cmdMaterialUpdatelDelete.CommandText");
+            this._cmdMaterialUpdateDelete.CommandText = resources.GetString("_cmdMaterialUpdateDelete.CommandText");
 
-            this._cmdMaterialUpdatelDelete.Connection = this._connection;
-            this._cmdMaterialUpdatelDelete.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+            this._cmdMaterialUpdateDelete.Connection = this._connection;
+            this._cmdMaterialUpdateDelete.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@Original_sifra", System.Data.SqlDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "sifra", System.Data.DataRowVersion.Original, null),
             new System.Data.SqlClient.SqlParameter("@IsNull_koda", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, 0, 0, "koda", System.Data.DataRowVersion.Original, true, null, "", "", ""),
             new System.Data.SqlClient.SqlParameter("@Original_koda", System.Data.SqlDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "koda", System.Data.DataRowVersion.Original, null),
@@ -108,9 +108,9 @@ namespace Recepture.DataLayer.Administration
             // 
             // _daMaterialUpdate
             // 
-            this._daMaterialUpdate.DeleteCommand = this._cmdMaterialUpdatelDelete;
-            this._daMaterialUpdate.InsertCommand = this._cmdMaterialUpdatelInsert;
-            this._daMaterialUpdate.SelectCommand = this._cmdMaterialUpdatelSelect;
+            this._daMaterialUpdate.DeleteCommand = this._cmdMaterialUpdateDelete;
+            this._daMaterialUpdate.InsertCommand = this._cmdMaterialUpdateInsert;
+            this._daMaterialUpdate.SelectCommand = this._cmdMaterialUpdateSelect;
             this._daMaterialUpdate.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "MATERIAL", new System.Data.Common.DataColumnMapping[] {
                         new System.Data.Common.DataColumnMapping("sifra", "sifra"),
@@ -128,7 +128,7 @@ namespace Recepture.DataLayer.Administration
                         new System.Data.Common.DataColumnMapping("idMaterialSistem", "idMaterialSistem"),
                         new System.Data.Common.DataColumnMapping("idMaterialKlasicniOnecoat", "idMaterialKlasicniOnecoat"),
                         new System.Data.Common.DataColumnMapping("selectReceptura", "selectReceptura")})});
-            this._daMaterialUpdate.UpdateCommand = this._cmdMaterialUpdatelUpdate;
+            this._daMaterialUpdate.UpdateCommand = this._cmdMaterialUpdateUpdate;
         }
     }
 }

@@ -216,10 +216,10 @@ namespace Recepture.DataLayer.Administration
         private SqlCommand _cmdViewComponentUpdate;
         private SqlCommand _cmdViewComponentDelete;
         private SqlDataAdapter _daViewComponent;
-        private SqlCommand _cmdMaterialUpdatelSelect;
-        private SqlCommand _cmdMaterialUpdatelInsert;
-        private SqlCommand _cmdMaterialUpdatelUpdate;
-        private SqlCommand _cmdMaterialUpdatelDelete;
+        private SqlCommand _cmdMaterialUpdateSelect;
+        private SqlCommand _cmdMaterialUpdateInsert;
+        private SqlCommand _cmdMaterialUpdateUpdate;
+        private SqlCommand _cmdMaterialUpdateDelete;
         private SqlDataAdapter _daMaterialUpdate;
         #endregion
 
@@ -688,7 +688,7 @@ namespace Recepture.DataLayer.Administration
             return -1;
         }
 
-         #region updadtePrice
+         #region updatePrice
 
          /// <summary>
          /// Loads materials through the price-update adapter with no filter parameter; fill the

@@ -39,11 +39,7 @@ namespace Recepture.DataLayer.Administration
         private System.Data.SqlClient.SqlDataAdapter _daMaterialTipPodlageMNUpdate;
         private System.Data.SqlClient.SqlCommand _cmdMaterialUVObstojnostUpdateSelect;
         private System.Data.SqlClient.SqlDataAdapter _daMaterialUVObstojnostUpdate; 
-        /// <summary>
-        /// Unlike the other commands, this field has no _cmd prefix; it is still the select command
-        /// of _daMaterialUVObstojnostMNUpdate.
-        /// </summary>
-        private System.Data.SqlClient.SqlCommand MaterialUVObstojnostMNUpdateSelect;
+        private System.Data.SqlClient.SqlCommand _cmdMaterialUVObstojnostMNUpdateSelect;
         private System.Data.SqlClient.SqlDataAdapter _daMaterialUVObstojnostMNUpdate;
         private System.Data.SqlClient.SqlCommand _cmdMaterialOrodjeNanosUpdateSelect;
         private System.Data.SqlClient.SqlDataAdapter _daMaterialOrodjeNanosUpdate; 
@@ -325,7 +321,7 @@ namespace Recepture.DataLayer.Administration
             this._daMaterialTipPodlageMNUpdate = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdMaterialUVObstojnostUpdateSelect = new System.Data.SqlClient.SqlCommand();
             this._daMaterialUVObstojnostUpdate = new System.Data.SqlClient.SqlDataAdapter();
-            this.MaterialUVObstojnostMNUpdateSelect = new System.Data.SqlClient.SqlCommand();
+            this._cmdMaterialUVObstojnostMNUpdateSelect = new System.Data.SqlClient.SqlCommand();
             this._daMaterialUVObstojnostMNUpdate = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdMaterialOrodjeNanosUpdateSelect = new System.Data.SqlClient.SqlCommand();
             this._daMaterialOrodjeNanosUpdate = new System.Data.SqlClient.SqlDataAdapter();
@@ -614,15 +610,15 @@ namespace Recepture.DataLayer.Administration
                         new System.Data.Common.DataColumnMapping("nazivMaterialUVObstojnost", "nazivMaterialUVObstojnost"),
                         new System.Data.Common.DataColumnMapping("checkMaterialUVObstojnost", "checkMaterialUVObstojnost")})});
             // 
-            // MaterialUVObstojnostMNUpdateSelect
+            // _cmdMaterialUVObstojnostMNUpdateSelect
             // 
-            this.MaterialUVObstojnostMNUpdateSelect.CommandText = "SELECT        idMaterialUVObstojnostMN, sifra, idMaterialUVObstojnost\r\nFROM" +
+            this._cmdMaterialUVObstojnostMNUpdateSelect.CommandText = "SELECT        idMaterialUVObstojnostMN, sifra, idMaterialUVObstojnost\r\nFROM" +
                 "            MATERIALUVOBSTOJNOSTMN";
-            this.MaterialUVObstojnostMNUpdateSelect.Connection = this._connectionUpdate;
+            this._cmdMaterialUVObstojnostMNUpdateSelect.Connection = this._connectionUpdate;
             // 
             // _daMaterialUVObstojnostMNUpdate
             // 
-            this._daMaterialUVObstojnostMNUpdate.SelectCommand = this.MaterialUVObstojnostMNUpdateSelect;
+            this._daMaterialUVObstojnostMNUpdate.SelectCommand = this._cmdMaterialUVObstojnostMNUpdateSelect;
             this._daMaterialUVObstojnostMNUpdate.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "MATERIALUVOBSTOJNOSTMN", new System.Data.Common.DataColumnMapping[] {
                         new System.Data.Common.DataColumnMapping("idMaterialUVObstojnostMN", "idMaterialUVObstojnostMN"),

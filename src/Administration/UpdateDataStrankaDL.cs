@@ -85,7 +85,7 @@ namespace Recepture.DataLayer.Administration
         }
 
         // posodobitev podatkovne baze uporabnika v skladu z trenutno aktualno podatkovno bazo programa
-        public bool updateBaze(string sqlSctipt, string catalog, string userID, string userPass, string companyName)
+        public bool updateBaze(string sqlScript, string catalog, string userID, string userPass, string companyName)
         {
             using (SqlConnection sqlConnection = new SqlConnection(buildConnectionString(catalog, userID, userPass)))
             {
@@ -101,7 +101,7 @@ namespace Recepture.DataLayer.Administration
                     select.Transaction = SqlTran;
                     select.Connection = sqlConnection;
                     select.CommandType = CommandType.Text;
-                    select.CommandText = sqlSctipt;
+                    select.CommandText = sqlScript;
 
                     try
                     {
