@@ -26,7 +26,6 @@ string user = ConfigurationManager.AppSettings["UserDB"] ?? string.Empty;
 string pass = ConfigurationManager.AppSettings["PassDB"] ?? string.Empty;
 string databaseName = ConfigurationManager.AppSettings["DBCatalog"] ?? string.Empty;
 string dataSource = ConfigurationManager.AppSettings["DataSource"] ?? string.Empty;
-string appDir = System.AppDomain.CurrentDomain.BaseDirectory;
 
 // The password is decrypted before it goes into the connection string. An empty PassDB setting is
 // still passed to Decrypt.
