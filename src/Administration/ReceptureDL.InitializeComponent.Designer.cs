@@ -190,9 +190,9 @@ namespace Recepture.DataLayer.Administration
             this._cmdReceptureSelectKodaSelect = new System.Data.SqlClient.SqlCommand();
             this._daReceptureSelectKoda = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdPoslovalniceEditAddSelect = new System.Data.SqlClient.SqlCommand();
-            this._cmdPoslovalniceEditAddSelectInsert = new System.Data.SqlClient.SqlCommand();
-            this._cmdPoslovalniceEditAddSelectUpdate = new System.Data.SqlClient.SqlCommand();
-            this._cmdPoslovalniceEditAddSelectDelete = new System.Data.SqlClient.SqlCommand();
+            this._cmdPoslovalniceEditAddInsert = new System.Data.SqlClient.SqlCommand();
+            this._cmdPoslovalniceEditAddUpdate = new System.Data.SqlClient.SqlCommand();
+            this._cmdPoslovalniceEditAddDelete = new System.Data.SqlClient.SqlCommand();
             this._daPoslovalniceEditAdd = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdPoslovalniceSelect = new System.Data.SqlClient.SqlCommand();
             this._daPoslovalnice = new System.Data.SqlClient.SqlDataAdapter();
@@ -203,7 +203,7 @@ namespace Recepture.DataLayer.Administration
             this._daUserEditAdd = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdStrankaByIdSelect = new System.Data.SqlClient.SqlCommand();
             this._daStrankaById = new System.Data.SqlClient.SqlDataAdapter();
-            this._cmd_daSelectKonverterWithPropertyOfMaterialSelect = new System.Data.SqlClient.SqlCommand();
+            this._cmdSelectKonverterWithPropertyOfMaterialSelect = new System.Data.SqlClient.SqlCommand();
             this._daSelectKonverterWithPropertyOfMaterial = new System.Data.SqlClient.SqlDataAdapter();
             this._cmdViewComponentSelect = new System.Data.SqlClient.SqlCommand();
             this._cmdViewComponentInsert = new System.Data.SqlClient.SqlCommand();

@@ -85,11 +85,11 @@ namespace Recepture.DataLayer.Administration
             this._cmdPoslovalniceEditAddSelect.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@id", System.Data.SqlDbType.Int, 4, "id")});
             // 
-            // _cmdPoslovalniceEditAddSelectInsert
+            // _cmdPoslovalniceEditAddInsert
             // 
-            this._cmdPoslovalniceEditAddSelectInsert.CommandText = resources.GetString("_cmdPoslovalniceEditAddSelectInsert.CommandText");
-            this._cmdPoslovalniceEditAddSelectInsert.Connection = this._connection;
-            this._cmdPoslovalniceEditAddSelectInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+            this._cmdPoslovalniceEditAddInsert.CommandText = resources.GetString("_cmdPoslovalniceEditAddInsert.CommandText");
+            this._cmdPoslovalniceEditAddInsert.Connection = this._connection;
+            this._cmdPoslovalniceEditAddInsert.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@podjetje", System.Data.SqlDbType.VarChar, 0, "podjetje"),
             new System.Data.SqlClient.SqlParameter("@ime", System.Data.SqlDbType.VarChar, 0, "ime"),
             new System.Data.SqlClient.SqlParameter("@priimek", System.Data.SqlDbType.VarChar, 0, "priimek"),
@@ -100,11 +100,11 @@ namespace Recepture.DataLayer.Administration
             new System.Data.SqlClient.SqlParameter("@updateRecepture", System.Data.SqlDbType.Date, 0, "updateRecepture"),
             new System.Data.SqlClient.SqlParameter("@statusOld", System.Data.SqlDbType.Int, 0, "statusOld")});
             // 
-            // _cmdPoslovalniceEditAddSelectUpdate
+            // _cmdPoslovalniceEditAddUpdate
             // 
-            this._cmdPoslovalniceEditAddSelectUpdate.CommandText = resources.GetString("_cmdPoslovalniceEditAddSelectUpdate.CommandText");
-            this._cmdPoslovalniceEditAddSelectUpdate.Connection = this._connection;
-            this._cmdPoslovalniceEditAddSelectUpdate.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+            this._cmdPoslovalniceEditAddUpdate.CommandText = resources.GetString("_cmdPoslovalniceEditAddUpdate.CommandText");
+            this._cmdPoslovalniceEditAddUpdate.Connection = this._connection;
+            this._cmdPoslovalniceEditAddUpdate.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@podjetje", System.Data.SqlDbType.VarChar, 0, "podjetje"),
             new System.Data.SqlClient.SqlParameter("@ime", System.Data.SqlDbType.VarChar, 0, "ime"),
             new System.Data.SqlClient.SqlParameter("@priimek", System.Data.SqlDbType.VarChar, 0, "priimek"),
@@ -130,11 +130,11 @@ namespace Recepture.DataLayer.Administration
             new System.Data.SqlClient.SqlParameter("@Original_statusOld", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, false, 0, 0, "statusOld", System.Data.DataRowVersion.Original, null),
             new System.Data.SqlClient.SqlParameter("@id", System.Data.SqlDbType.Int, 4, "id")});
             // 
-            // _cmdPoslovalniceEditAddSelectDelete
+            // _cmdPoslovalniceEditAddDelete
             // 
-            this._cmdPoslovalniceEditAddSelectDelete.CommandText = resources.GetString("_cmdPoslovalniceEditAddSelectDelete.CommandText");
-            this._cmdPoslovalniceEditAddSelectDelete.Connection = this._connection;
-            this._cmdPoslovalniceEditAddSelectDelete.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
+            this._cmdPoslovalniceEditAddDelete.CommandText = resources.GetString("_cmdPoslovalniceEditAddDelete.CommandText");
+            this._cmdPoslovalniceEditAddDelete.Connection = this._connection;
+            this._cmdPoslovalniceEditAddDelete.Parameters.AddRange(new System.Data.SqlClient.SqlParameter[] {
             new System.Data.SqlClient.SqlParameter("@Original_id", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, false, 0, 0, "id", System.Data.DataRowVersion.Original, null),
             new System.Data.SqlClient.SqlParameter("@Original_podjetje", System.Data.SqlDbType.VarChar, 0, System.Data.ParameterDirection.Input, false, 0, 0, "podjetje", System.Data.DataRowVersion.Original, null),
             new System.Data.SqlClient.SqlParameter("@IsNull_ime", System.Data.SqlDbType.Int, 0, System.Data.ParameterDirection.Input, 0, 0, "ime", System.Data.DataRowVersion.Original, true, null, "", "", ""),
@@ -152,8 +152,8 @@ namespace Recepture.DataLayer.Administration
             // 
             // _daPoslovalniceEditAdd
             // 
-            this._daPoslovalniceEditAdd.DeleteCommand = this._cmdPoslovalniceEditAddSelectDelete;
-            this._daPoslovalniceEditAdd.InsertCommand = this._cmdPoslovalniceEditAddSelectInsert;
+            this._daPoslovalniceEditAdd.DeleteCommand = this._cmdPoslovalniceEditAddDelete;
+            this._daPoslovalniceEditAdd.InsertCommand = this._cmdPoslovalniceEditAddInsert;
             this._daPoslovalniceEditAdd.SelectCommand = this._cmdPoslovalniceEditAddSelect;
             this._daPoslovalniceEditAdd.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "POSLOVALNICE", new System.Data.Common.DataColumnMapping[] {
@@ -167,7 +167,7 @@ namespace Recepture.DataLayer.Administration
                         new System.Data.Common.DataColumnMapping("selectUpdate", "selectUpdate"),
                         new System.Data.Common.DataColumnMapping("updateRecepture", "updateRecepture"),
                         new System.Data.Common.DataColumnMapping("statusOld", "statusOld")})});
-            this._daPoslovalniceEditAdd.UpdateCommand = this._cmdPoslovalniceEditAddSelectUpdate;
+            this._daPoslovalniceEditAdd.UpdateCommand = this._cmdPoslovalniceEditAddUpdate;
             // 
             // _cmdPoslovalniceSelect
             // 
@@ -275,14 +275,14 @@ namespace Recepture.DataLayer.Administration
                         new System.Data.Common.DataColumnMapping("postnaStevilka", "postnaStevilka"),
             new System.Data.Common.DataColumnMapping("ime", "ime")})});
             // 
-            // _cmd_daSelectKonverterWithPropertyOfMaterialSelect
+            // _cmdSelectKonverterWithPropertyOfMaterialSelect
             // 
-            this._cmd_daSelectKonverterWithPropertyOfMaterialSelect.CommandText = resources.GetString("_cmd_daSelectKonverterWithPropertyOfMaterialSelect.CommandText");
-            this._cmd_daSelectKonverterWithPropertyOfMaterialSelect.Connection = this._connection;
+            this._cmdSelectKonverterWithPropertyOfMaterialSelect.CommandText = resources.GetString("_cmdSelectKonverterWithPropertyOfMaterialSelect.CommandText");
+            this._cmdSelectKonverterWithPropertyOfMaterialSelect.Connection = this._connection;
             // 
             // _daSelectKonverterWithPropertyOfMaterial
             // 
-            this._daSelectKonverterWithPropertyOfMaterial.SelectCommand = this._cmd_daSelectKonverterWithPropertyOfMaterialSelect;
+            this._daSelectKonverterWithPropertyOfMaterial.SelectCommand = this._cmdSelectKonverterWithPropertyOfMaterialSelect;
             this._daSelectKonverterWithPropertyOfMaterial.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "MATERIALKLASICNIONECOAT", new System.Data.Common.DataColumnMapping[] {
                         new System.Data.Common.DataColumnMapping("sifra", "sifra"),

@@ -191,9 +191,9 @@ namespace Recepture.DataLayer.Administration
         private SqlCommand _cmdReceptureSelectKodaSelect;
         private SqlDataAdapter _daReceptureSelectKoda;
         private SqlCommand _cmdPoslovalniceEditAddSelect;
-        private SqlCommand _cmdPoslovalniceEditAddSelectInsert;
-        private SqlCommand _cmdPoslovalniceEditAddSelectUpdate;
-        private SqlCommand _cmdPoslovalniceEditAddSelectDelete;
+        private SqlCommand _cmdPoslovalniceEditAddInsert;
+        private SqlCommand _cmdPoslovalniceEditAddUpdate;
+        private SqlCommand _cmdPoslovalniceEditAddDelete;
         private SqlDataAdapter _daPoslovalniceEditAdd;
         private SqlCommand _cmdPoslovalniceSelect;
         private SqlDataAdapter _daPoslovalnice;
@@ -209,7 +209,7 @@ namespace Recepture.DataLayer.Administration
         private SqlDataAdapter _daUserEditAdd;
         private SqlCommand _cmdStrankaByIdSelect;
         private SqlDataAdapter _daStrankaById;
-        private SqlCommand _cmd_daSelectKonverterWithPropertyOfMaterialSelect;
+        private SqlCommand _cmdSelectKonverterWithPropertyOfMaterialSelect;
         private SqlDataAdapter _daSelectKonverterWithPropertyOfMaterial;
         private SqlCommand _cmdViewComponentSelect;
         private SqlCommand _cmdViewComponentInsert;
